@@ -31,12 +31,13 @@ namespace AsStok
             try
             {
                 btnKaydet.Tag= dgListe.CurrentRow.Cells["fldID"].Value.ToString();
-                // A missing row, an empty cell or a value above the spinner's 1000 limit throws
-                // and is ignored, so the spinner keeps its old value.
+                // A missing row, an empty cell or a value above the spinner's 1000 limit throws:
+                // the spinner keeps its old value and the Tag is emptied, so KAYDET saves nothing.
                 nmrAdet.Value = int.Parse(dgListe.CurrentRow.Cells["clmMiktar"].Value.ToString());
             }
             catch (Exception)
             {
+                btnKaydet.Tag = null;
             }
         }
 

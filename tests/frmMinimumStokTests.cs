@@ -115,6 +115,10 @@ namespace AsStok.Tests
                 Assert.Equal(Tablo()[1].Split('|')[0], Kontrol<Button>(form, "btnKaydet").Tag);
                 liste.CurrentCell = liste.Rows[0].Cells["clmMiktar"];
                 Assert.Equal(7m, adet.Value);
+                // KAYDET must not write the previous product's 7 over this one's 1500.
+                var tablo = Tablo();
+                Assert.Null(MesajiKapat(Kontrol<Button>(form, "btnKaydet").PerformClick));
+                Assert.Equal(tablo, Tablo());
                 liste.CurrentCell = liste.Rows[2].Cells["clmMiktar"];
                 Assert.Equal(7m, adet.Value);
                 liste.CurrentCell = null;
