@@ -32,8 +32,8 @@ namespace AsStok
             this.nmrAdet = new System.Windows.Forms.NumericUpDown();
             this.btnKaydet = new System.Windows.Forms.Button();
             this.fldID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmUrunKodu = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmUrunAdi = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.clmUrunDetay = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmMiktar = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgListe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nmrAdet)).BeginInit();
@@ -47,8 +47,8 @@ namespace AsStok
             this.dgListe.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgListe.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.fldID,
+            this.clmUrunKodu,
             this.clmUrunAdi,
-            this.clmUrunDetay,
             this.clmMiktar});
             this.dgListe.Location = new System.Drawing.Point(24, 46);
             this.dgListe.Margin = new System.Windows.Forms.Padding(6);
@@ -91,21 +91,21 @@ namespace AsStok
             this.fldID.ReadOnly = true;
             this.fldID.Visible = false;
             // 
+            // clmUrunKodu
+            // 
+            this.clmUrunKodu.DataPropertyName = "fldUrunKodu";
+            this.clmUrunKodu.HeaderText = "Ürün Kodu";
+            this.clmUrunKodu.Name = "clmUrunKodu";
+            this.clmUrunKodu.ReadOnly = true;
+            this.clmUrunKodu.Width = 150;
+            // 
             // clmUrunAdi
             // 
-            this.clmUrunAdi.DataPropertyName = "fldUrunKodu";
-            this.clmUrunAdi.HeaderText = "Ürün Kodu";
+            this.clmUrunAdi.DataPropertyName = "fldUrunAdi";
+            this.clmUrunAdi.HeaderText = "Ürün Adı";
             this.clmUrunAdi.Name = "clmUrunAdi";
             this.clmUrunAdi.ReadOnly = true;
             this.clmUrunAdi.Width = 150;
-            // 
-            // clmUrunDetay
-            // 
-            this.clmUrunDetay.DataPropertyName = "fldUrunAdi";
-            this.clmUrunDetay.HeaderText = "Ürün Adı";
-            this.clmUrunDetay.Name = "clmUrunDetay";
-            this.clmUrunDetay.ReadOnly = true;
-            this.clmUrunDetay.Width = 150;
             // 
             // clmMiktar
             // 
@@ -140,8 +140,8 @@ namespace AsStok
         private System.Windows.Forms.NumericUpDown nmrAdet;
         private System.Windows.Forms.Button btnKaydet;
         private System.Windows.Forms.DataGridViewTextBoxColumn fldID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmUrunKodu;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmUrunAdi;
-        private System.Windows.Forms.DataGridViewTextBoxColumn clmUrunDetay;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmMiktar;
     }
 }

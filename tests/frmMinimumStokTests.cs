@@ -40,7 +40,7 @@ namespace AsStok.Tests
         static string[] Satirlar(DataGridView liste)
         {
             return liste.Rows.Cast<DataGridViewRow>()
-                .Select(r => string.Join("|", new[] { "fldID", "clmUrunAdi", "clmUrunDetay", "clmMiktar" }.Select(k => r.Cells[k].Value))).ToArray();
+                .Select(r => string.Join("|", new[] { "fldID", "clmUrunKodu", "clmUrunAdi", "clmMiktar" }.Select(k => r.Cells[k].Value))).ToArray();
         }
 
         static T Kontrol<T>(Form form, string ad)
